@@ -1,6 +1,5 @@
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
-using Microsoft.Practices.CompositeUI.UIElements;
 using Microsoft.Practices.ObjectBuilder;
 using DevExpressSmartClient.Infrastructure.Interface;
 using System.Windows.Forms;

@@ -1,0 +1,9 @@
+namespace DevExpressSmartClient.ManagementModule
+{
+    /// <summary>
+    /// Represents the Management module's view.
+    /// </summary>
+    public interface IManagementView
+    {
+    }
+}
