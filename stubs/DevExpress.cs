@@ -69,8 +69,13 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             if (Appearance.Options.UseTextOptions)
-                TextAlign = (ContentAlignment)((Appearance.TextOptions.HAlignment == HorzAlignment.Center ? 2 : 1)
-                    * (Appearance.TextOptions.VAlignment == VertAlignment.Center ? 16 : 1));
+            {
+                bool middle = Appearance.TextOptions.VAlignment == VertAlignment.Center;
+                if (Appearance.TextOptions.HAlignment == HorzAlignment.Center)
+                    TextAlign = middle ? ContentAlignment.MiddleCenter : ContentAlignment.TopCenter;
+                else
+                    TextAlign = middle ? ContentAlignment.MiddleLeft : ContentAlignment.TopLeft;
+            }
             base.OnPaint(e);
         }
     }
