@@ -3,6 +3,7 @@ using System.Data;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using DevExpressSmartClient.Infrastructure.Interface;
 using Microsoft.Practices.CompositeUI.EventBroker;
+using DevExpressSmartClient.ManagementModule.Constants;
 
 namespace DevExpressSmartClient.ManagementModule
 {
@@ -38,7 +39,7 @@ namespace DevExpressSmartClient.ManagementModule
         /// </summary>
         /// <param name="sender">Publisher</param>
         /// <param name="eventArgs">Name of the selected person, or 'Everyone'</param>
-        [EventSubscription("UserSelected", ThreadOption.UserInterface)]
+        [EventSubscription(EventTopicNames.UserSelected, ThreadOption.UserInterface)]
         public void OnUserSelected(object sender, EventArgs<string> eventArgs)
         {
             //Simulate a join on job table to get the jobs for the chosen person
@@ -46,8 +47,8 @@ namespace DevExpressSmartClient.ManagementModule
             // The UserInterface option runs this handler on the UI thread, which the view's
             // controls require. A new table is built for every event, so no rows carry over from
             // an earlier selection.
-            jobTable.Columns.Add("Job", typeof(string)); ;
-            jobTable.Columns.Add("Priority", typeof(int)); ;
+            jobTable.Columns.Add("Job", typeof(string));
+            jobTable.Columns.Add("Priority", typeof(int));
 
             // Matching is exact and case-sensitive. Only "Sam" and "Lee" get rows. Any other name,
             // including "Everyone" or null, falls to default and leaves the table empty.

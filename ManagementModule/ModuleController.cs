@@ -45,9 +45,9 @@ namespace DevExpressSmartClient.ManagementModule
 
         private void AddViews()
         {
-            // RightWorkspace is a workspace of the hosting shell, not one of this module's
+            // RightWorkspace is a workspace of the hosting shell; its name comes from the shared
             // constants.
-            this.ShowViewInWorkspace<ManagementView>("RightWorkspace");
+            this.ShowViewInWorkspace<ManagementView>(WorkspaceNames.RightWorkspace);
         }
 
         private void InitializeSubWorkItems()
