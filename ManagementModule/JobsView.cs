@@ -23,7 +23,7 @@ namespace DevExpressSmartClient.ManagementModule
             // InitializeComponent creates both deck workspaces. They are renamed afterwards so
             // JobsController can find them by the constant names.
             InitializeComponent();
-            // Set name to WorkspaceController will recognize and find the workspace.
+            // Set name so the WorkItemController will recognize and find the workspace.
             _topWorkspace.Name = Constants.WorkspaceNames.JobsListWorkspace;
             // The bottom pane is the split's Panel2, which is fixed and collapsible. It keeps its
             // height on resize while the top list pane takes the change.

@@ -22,7 +22,7 @@ namespace DevExpressSmartClient.ManagementModule
             // InitializeComponent creates the workspace under its designer name, so the rename
             // below must come after it.
             InitializeComponent();
-            // Set name to WorkspaceController will recognize and find the workspace.
+            // Set name so the WorkItemController will recognize and find the workspace.
             _managementWorkspace.Name = Constants.WorkspaceNames.ManagementWorkspace;
         }
 
